@@ -25,9 +25,7 @@ public class Level3 : MonoBehaviour
         if (col.gameObject.tag == "axe")
         {
             axe.GetComponent<MapMarker>().isActive = false;
-            // Only the renderer is hidden, so the axe keeps its collider and touching it again
-            // reruns this block.
-            col.GetComponent<MeshRenderer>().enabled = false;
+            col.gameObject.SetActive(false);
             arrow.SetActive(false);
             bow.SetActive(true);
         }
